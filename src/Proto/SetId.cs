@@ -1,0 +1,18 @@
+using ProtoBuf;
+
+namespace TelraBex.Network
+{
+    [ProtoContract]
+    public class SetId : IExtensible
+    {
+        private IExtension __pbn__extensionData;
+
+        [ProtoMember(1, IsRequired = true)]
+        public ulong id { get; set; }
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return Extensible.GetExtensionObject(ref this.__pbn__extensionData, createIfMissing);
+        }
+    }
+}

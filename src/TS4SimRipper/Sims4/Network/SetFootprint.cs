@@ -1,0 +1,14 @@
+using ProtoBuf;
+using System.Runtime.CompilerServices;
+namespace TelraBex.Network
+{
+    [ProtoContract]
+    public class SetFootprint : IExtensible
+    {
+        private IExtension __pbn__extensionData;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) => Extensible.GetExtensionObject(ref this.__pbn__extensionData, createIfMissing);
+
+        [ProtoMember(1, IsRequired = true)]
+        public ResourceKey key { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+using ProtoBuf;
+using System.Runtime.CompilerServices;
+namespace TelraBex.Network
+{
+    [ProtoContract]
+    public class SetParentType : IExtensible
+    {
+        private IExtension __pbn__extensionData;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) => Extensible.GetExtensionObject(ref this.__pbn__extensionData, createIfMissing);
+
+        [ProtoMember(1, IsRequired = true)]
+        public uint parent_type { get; set; }
+        [ProtoMember(2, IsRequired = true)]
+        public ulong parent_location { get; set; }
+    }
+}

@@ -1,0 +1,28 @@
+namespace TelraBex.Network
+{
+    [global::ProtoBuf.ProtoContract()]
+    public partial class UnfinishedBusinessAspirationUpdate : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+
+        [global::ProtoBuf.ProtoMember(1)]
+        public ulong sim_id
+        {
+            get => __pbn__sim_id ?? default;
+            set => __pbn__sim_id = value;
+        }
+        public bool ShouldSerializesim_id() => __pbn__sim_id != null;
+        public void Resetsim_id() => __pbn__sim_id = null;
+        private ulong? __pbn__sim_id;
+
+        [global::ProtoBuf.ProtoMember(2)]
+        public ulong[] objectives { get; set; }
+
+        [global::ProtoBuf.ProtoMember(3)]
+        public ulong[] objectives_completed { get; set; }
+
+    }
+}

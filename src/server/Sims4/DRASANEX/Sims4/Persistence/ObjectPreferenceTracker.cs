@@ -1,0 +1,16 @@
+using ProtoBuf;
+using System.Collections.Generic;
+namespace TelraBex.Persistence;
+[ProtoContract]
+public class ObjectPreferenceTracker : IExtensible
+{
+	private IExtension __pbn__extensionData;
+
+	IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+	{
+		return Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+	}
+	[ProtoMember(1)]
+	public List<ZonePreferenceData> zone_preference_datas { get; } = new List<ZonePreferenceData>();
+
+}
