@@ -17,6 +17,17 @@ namespace TS4SimRipper
         public string result_path { get; set; }
     }
 
+    sealed class SimsAiExportJob
+    {
+        public string resource_scope { get; set; }
+        public string mod_index_path { get; set; }
+        public string mods_path { get; set; }
+        public string sim_data_path { get; set; }
+        public string sim_id { get; set; }
+        public int? outfit_category { get; set; }
+        public int? outfit_index { get; set; }
+    }
+
     sealed class SimsAiIndexedPackage
     {
         public string path { get; set; }
@@ -58,7 +69,7 @@ namespace TS4SimRipper
 
     internal static class AutomationModIndex
     {
-        static readonly JsonSerializerOptions JsonOptions = new JsonSerializerOptions
+        internal static readonly JsonSerializerOptions JsonOptions = new JsonSerializerOptions
         {
             PropertyNameCaseInsensitive = true,
             WriteIndented = false
@@ -239,7 +250,7 @@ namespace TS4SimRipper
                 skipped_package_count = index.skipped_count
             };
             foreach (ulong part in fullOutfit
-                ? (requestedOutfit?.parts?.ids ?? throw new InvalidDataException("The selected outfit has no CAS part list."))
+                ? (IEnumerable<ulong>)(requestedOutfit?.parts?.ids ?? throw new InvalidDataException("The selected outfit has no CAS part list."))
                 : HeadFaceCasParts(requestedOutfit))
                 plan.expected_cas_parts.Add(part);
             var bodyNames = new HashSet<ulong>();

@@ -1,5 +1,5 @@
 using TelraBex.Persistence;
-using PersistenceMaster;
+using static PersistenceMaster;
 using ProtoBuf;
 using System.Collections.Generic;
 using System.ComponentModel;

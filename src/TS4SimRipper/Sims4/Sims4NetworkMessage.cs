@@ -1,4 +1,3 @@
-using Ookii.Dialogs.Wpf;
 using ProtoBuf;
 using s4pi.Package;
 using System.Collections.Generic;

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Xml.Serialization;
 using Microsoft.Win32.SafeHandles;
-using System.Windows.Forms;
 using ProtoBuf;
 
 

@@ -1,4 +1,3 @@
-using Crc;
 using TelraBex.Persistence;
 using ProtoBuf;
 using System.Collections.Generic;

@@ -1,5 +1,4 @@
 using TelraBex.Persistence;
-using TelraBex.Tuning;
 using s4pi.Package;
 
 namespace TS4SimRipper.Scrapers.Lib

@@ -1,0 +1,4 @@
+namespace TS4SimRipper
+{
+    sealed record TGI(uint type, uint group, ulong instance);
+}
