@@ -20,8 +20,14 @@ namespace TS4SimRipper
                 case "mods-index":
                     return AutomationModIndex.Run(args[1]);
                 case "export-plan":
+                case "clean-venue":
                     try
                     {
+                        if (command == "clean-venue")
+                        {
+                            VenueDataCleaner.CleanupVenueData(args[1]);
+                            return 0;
+                        }
                         var job = JsonSerializer.Deserialize<SimsAiExportJob>(File.ReadAllText(args[1]), AutomationModIndex.JsonOptions);
                         Console.WriteLine(JsonSerializer.Serialize(AutomationModIndex.PrepareExport(job), AutomationModIndex.JsonOptions));
                         return 0;
@@ -31,9 +37,6 @@ namespace TS4SimRipper
                         Console.Error.WriteLine(ex.Message);
                         return 1;
                     }
-                case "clean-venue":
-                    VenueDataCleaner.CleanupVenueData(args[1]);
-                    return 0;
                 default:
                     Console.Error.WriteLine(Usage);
                     return 1;
