@@ -425,7 +425,11 @@ namespace TS4SimRipper
         {
             if (values == null || wanted.Count == 0) return false;
             foreach (string value in values)
-                if (TryParseResourceKey(value, out TGI tgi) && wanted.Contains(tgi)) return true;
+            {
+                string[] parts = (value ?? "").Split('-');
+                string key = parts.Length == 3 ? parts[0] + "-00000000-" + parts[2] : value;
+                if (TryParseResourceKey(key, out TGI tgi) && wanted.Contains(tgi)) return true;
+            }
             return false;
         }
 

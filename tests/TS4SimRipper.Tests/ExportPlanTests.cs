@@ -19,7 +19,7 @@ namespace TS4SimRipper.Tests
         {
             Write("hair", 0x034AEECB, Hair);
             Write("top", 0x034AEECB, Top);
-            Write("skin", 0x0354796A, 0x20);
+            Write("skin", 0x0354796A, 0x20, 0x80000000);
             Write("sculpt", 0x9D1AB874, 0x30);
             Write("modifier", 0xC5F6763E, 0x40);
             Write("pelt", 0x26AF8338, 0x50);
@@ -43,8 +43,8 @@ namespace TS4SimRipper.Tests
             using (Stream file = File.Create(Path.Combine(root, "sim.bin"))) Serializer.Serialize(file, sim);
         }
 
-        void Write(string name, uint type, ulong instance) =>
-            PackageFiles.Write(Path.Combine(Mods, name + ".package"), false, new Resource(type, 0, instance, new byte[] { 1 }));
+        void Write(string name, uint type, ulong instance, uint group = 0) =>
+            PackageFiles.Write(Path.Combine(Mods, name + ".package"), false, new Resource(type, group, instance, new byte[] { 1 }));
 
         static OutfitData Outfit(uint category, ulong[] parts, uint[] bodyTypes) => new OutfitData
         {
