@@ -31,7 +31,7 @@ namespace s4pi.Package
         readonly FileStream file;
         readonly bool readWrite;
         readonly List<Entry> entries = new List<Entry>();
-        readonly Dictionary<Entry, GameplaySaveDataResource> handedOut = new Dictionary<Entry, GameplaySaveDataResource>();
+        readonly Dictionary<Entry, byte[]> replaced = new Dictionary<Entry, byte[]>();
 
         Package(FileStream file, bool readWrite)
         {
@@ -103,9 +103,12 @@ namespace s4pi.Package
                 bytes = inflated;
             }
             if (found.ResourceType != 0x025ED6F4) return new MemoryStream(bytes, false);
-            var resource = new GameplaySaveDataResource(bytes);
-            handedOut[found] = resource;
-            return resource;
+            return new GameplaySaveDataResource(bytes);
+        }
+
+        public void ReplaceResource(IResourceIndexEntry entry, GameplaySaveDataResource resource)
+        {
+            replaced[(Entry)entry] = resource.Data.Stream.ToArray();
         }
 
         public bool SavePackage()
@@ -116,10 +119,10 @@ namespace s4pi.Package
             var stored = new List<byte[]>();
             foreach (Entry entry in entries)
             {
-                byte[] bytes = ReadStored(entry);
-                if (handedOut.TryGetValue(entry, out var resource))
+                if (!replaced.TryGetValue(entry, out byte[] bytes))
+                    bytes = ReadStored(entry);
+                else
                 {
-                    bytes = resource.Data.Stream.ToArray();
                     entry.Compression = Uncompressed;
                     entry.MemorySize = (uint)bytes.Length;
                 }

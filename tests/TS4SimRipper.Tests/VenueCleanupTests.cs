@@ -13,7 +13,7 @@ namespace TS4SimRipper.Tests
         readonly string path = Path.Combine(PackageFiles.TempFolder(), "lot.package");
         static readonly byte[] OtherBytes = { 5, 6, 7, 8 };
 
-        void WritePackage(bool withIds)
+        void WritePackage(bool withIds, bool withStateService = true)
         {
             var zone = new ZoneDirectorData { restaurant_data = new RestaurantZoneDirectorData() };
             zone.restaurant_data.saved_daily_specials.Add(new RestaurantZoneDirectorData.SavedDailySpecial { course_tag = 1 });
@@ -26,8 +26,8 @@ namespace TS4SimRipper.Tests
             zone.object_situations.Add(new ObjectBasedSituationZoneDirectorData
                 { situation_list_guid = 0x5E7C05A4, situation_ids = withIds ? new ulong[] { 13 } : null });
             zone.object_situations.Add(new ObjectBasedSituationZoneDirectorData { situation_list_guid = 0x72A8F616 });
-            var save = new GameplaySaveData { zone_director = zone, state_service = new GameplayStateServiceData() };
-            save.state_service.fireTypes.AddRange(new ulong[] { 21, 22 });
+            var save = new GameplaySaveData { zone_director = zone, state_service = withStateService ? new GameplayStateServiceData() : null };
+            save.state_service?.fireTypes.AddRange(new ulong[] { 21, 22 });
             var stream = new MemoryStream();
             Serializer.Serialize(stream, save);
             PackageFiles.Write(path, false,
@@ -35,10 +35,12 @@ namespace TS4SimRipper.Tests
                 new Resource(0x00B2D882, 0, 2, OtherBytes));
         }
 
-        [Fact]
-        public void StripsVenueDataAndKeepsOtherResources()
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void StripsVenueDataAndKeepsOtherResources(bool withStateService)
         {
-            WritePackage(true);
+            WritePackage(true, withStateService);
 
             Assert.Equal(0, PackageFiles.Run("clean-venue", path).code);
 
@@ -51,7 +53,7 @@ namespace TS4SimRipper.Tests
                 Assert.Empty(zone.restaurant_data.table_group);
                 Assert.Empty(zone.cleanup_actions);
                 Assert.Empty(zone.situations);
-                Assert.Empty(save.Data.Data.state_service.fireTypes);
+                if (withStateService) Assert.Empty(save.Data.Data.state_service.fireTypes);
                 Assert.All(zone.object_situations, x => Assert.True(x.situation_ids == null || x.situation_ids.Length == 0));
                 Assert.Equal(3, zone.object_situations.Count);
                 var other = (MemoryStream)package.GetResource(package.FindAll(x => x.ResourceType == 0x00B2D882).Single());

@@ -34,7 +34,7 @@ namespace TS4SimRipper.Scrapers.Lib
                 var counter = 0;
                 if (zd != null)
                 {
-                    if (ss.fireTypes.Count > 0)
+                    if (ss != null && ss.fireTypes.Count > 0)
                     {
                         var statePayloads = ss.fireTypes.Count();
                         Console.Write($"ZD: State Payloads: {statePayloads},");
@@ -174,6 +174,7 @@ namespace TS4SimRipper.Scrapers.Lib
                 counter = 0;
                 gameplayResource.Data.ClearCachedData();
                 var buf = gameplayResource.Data.Stream.ToArray();
+                package.ReplaceResource(res, gameplayResource);
                 Console.WriteLine($"Stream: {buf.Length}");
 
                 //n.b Operations performed on package will never save back to disk, we have to provide
