@@ -253,27 +253,27 @@ namespace TS4SimRipper
                 ? (IEnumerable<ulong>)(requestedOutfit?.parts?.ids ?? throw new InvalidDataException("The selected outfit has no CAS part list."))
                 : HeadFaceCasParts(requestedOutfit))
                 plan.expected_cas_parts.Add(part);
-            var bodyNames = new HashSet<ulong>();
+            var skinTones = new HashSet<ulong>();
             var sculpts = new HashSet<ulong>();
             var modifiers = new HashSet<ulong>();
-            var plumbobs = new HashSet<ulong>();
-            if (sim.skin_tone != 0) bodyNames.Add(sim.skin_tone);
+            var peltLayers = new HashSet<ulong>();
+            if (sim.skin_tone != 0) skinTones.Add(sim.skin_tone);
             CollectFacialResources(sim.facial_attr, sculpts, modifiers);
             if (sim.pelt_layers?.layers != null)
                 foreach (PeltLayerData layer in sim.pelt_layers.layers)
-                    if (layer.layer_id != 0) plumbobs.Add(layer.layer_id);
+                    if (layer.layer_id != 0) peltLayers.Add(layer.layer_id);
             if (sim.attributes?.occult_tracker?.occult_sim_infos != null)
                 foreach (PersistableOccultTracker.OccultSimData occult in sim.attributes.occult_tracker.occult_sim_infos)
                 {
-                    if (occult.skin_tone != 0) bodyNames.Add(occult.skin_tone);
+                    if (occult.skin_tone != 0) skinTones.Add(occult.skin_tone);
                     CollectFacialResources(occult.facial_attributes, sculpts, modifiers);
                 }
             var wanted = new HashSet<TGI>();
             foreach (ulong part in plan.expected_cas_parts) wanted.Add(new TGI(0x034AEECBu, 0u, part));
-            foreach (ulong hash in bodyNames) wanted.Add(new TGI(0x0354796Au, 0u, hash));
+            foreach (ulong hash in skinTones) wanted.Add(new TGI(0x0354796Au, 0u, hash));
             foreach (ulong instance in sculpts) wanted.Add(new TGI(0x9D1AB874u, 0u, instance));
             foreach (ulong instance in modifiers) wanted.Add(new TGI(0xC5F6763Eu, 0u, instance));
-            foreach (ulong instance in plumbobs) wanted.Add(new TGI(0x26AF8338u, 0u, instance));
+            foreach (ulong instance in peltLayers) wanted.Add(new TGI(0x26AF8338u, 0u, instance));
 
             foreach (var package in index.packages ?? new List<SimsAiIndexedPackage>())
             {
