@@ -177,7 +177,7 @@ namespace TS4SimRipper
             };
             try
             {
-                using (var package = (Package)Package.OpenPackage(0, fullPath, false))
+                using (var package = Package.OpenPackage(0, fullPath, false))
                 {
                     foreach (IResourceIndexEntry entry in package.FindAll(r => IndexedTypes.Contains(r.ResourceType)))
                         indexed.resource_keys.Add(ResourceKey(entry));
