@@ -119,13 +119,13 @@ namespace s4pi.Package
             var stored = new List<byte[]>();
             foreach (Entry entry in entries)
             {
-                if (!replaced.TryGetValue(entry, out byte[] bytes))
-                    bytes = ReadStored(entry);
-                else
+                if (replaced.TryGetValue(entry, out byte[] bytes))
                 {
                     entry.Compression = Uncompressed;
                     entry.MemorySize = (uint)bytes.Length;
                 }
+                else
+                    bytes = ReadStored(entry);
                 stored.Add(bytes);
             }
             var writer = new BinaryWriter(data);
