@@ -13,7 +13,7 @@ namespace TS4SimRipper.Tests
         readonly string path = Path.Combine(PackageFiles.TempFolder(), "lot.package");
         static readonly byte[] OtherBytes = { 5, 6, 7, 8 };
 
-        void WritePackage(bool withIds, bool withStateService = true)
+        void WritePackage(bool withIds, bool withStateService = true, bool withOfficeIds = true)
         {
             var zone = new ZoneDirectorData { restaurant_data = new RestaurantZoneDirectorData() };
             zone.restaurant_data.saved_daily_specials.Add(new RestaurantZoneDirectorData.SavedDailySpecial { course_tag = 1 });
@@ -24,7 +24,7 @@ namespace TS4SimRipper.Tests
             zone.object_situations.Add(new ObjectBasedSituationZoneDirectorData
                 { situation_list_guid = 0x45B6DC69, object_tag = 0xDB23, situation_ids = withIds ? new ulong[] { 11, 12 } : null });
             zone.object_situations.Add(new ObjectBasedSituationZoneDirectorData
-                { situation_list_guid = 0x5E7C05A4, situation_ids = withIds ? new ulong[] { 13 } : null });
+                { situation_list_guid = 0x5E7C05A4, situation_ids = withIds && withOfficeIds ? new ulong[] { 13 } : null });
             zone.object_situations.Add(new ObjectBasedSituationZoneDirectorData { situation_list_guid = 0x72A8F616 });
             var save = new GameplaySaveData { zone_director = zone, state_service = withStateService ? new GameplayStateServiceData() : null };
             save.state_service?.fireTypes.AddRange(new ulong[] { 21, 22 });
@@ -36,11 +36,11 @@ namespace TS4SimRipper.Tests
         }
 
         [Theory]
-        [InlineData(true)]
-        [InlineData(false)]
-        public void StripsVenueDataAndKeepsOtherResources(bool withStateService)
+        [InlineData(true, true)]
+        [InlineData(false, false)]
+        public void StripsVenueDataAndKeepsOtherResources(bool withStateService, bool withOfficeIds)
         {
-            WritePackage(true, withStateService);
+            WritePackage(true, withStateService, withOfficeIds);
 
             Assert.Equal(0, PackageFiles.Run("clean-venue", path).code);
 
@@ -54,7 +54,8 @@ namespace TS4SimRipper.Tests
                 Assert.Empty(zone.cleanup_actions);
                 Assert.Empty(zone.situations);
                 if (withStateService) Assert.Empty(save.Data.Data.state_service.fireTypes);
-                Assert.All(zone.object_situations, x => Assert.True(x.situation_ids == null || x.situation_ids.Length == 0));
+                Assert.Null(zone.object_situations[0].situation_ids);
+                Assert.Equal(withOfficeIds ? new ulong[] { 13 } : null, zone.object_situations[1].situation_ids);
                 Assert.Equal(3, zone.object_situations.Count);
                 var other = (MemoryStream)package.GetResource(package.FindAll(x => x.ResourceType == 0x00B2D882).Single());
                 Assert.Equal(OtherBytes, other.ToArray());

@@ -44,6 +44,7 @@ namespace TS4SimRipper.Scrapers.Lib
                     {
                         foreach (var objSituation in zd.object_situations)
                         {
+                            var situationIds = objSituation.situation_ids;
                             if (zd.restaurant_data != null)
                             {
                                 Console.Write($"ZD: Restaurant, {zd.restaurant_data.saved_daily_specials.Count} daily specials, {zd.object_situations.Count} objs, {objSituation} guid,");
@@ -159,7 +160,7 @@ namespace TS4SimRipper.Scrapers.Lib
                                 Console.WriteLine($"Tag / Unk2: {objSituation.object_tag}");
                             }
 
-                            if (objSituation.situation_ids == null)
+                            if (objSituation.situation_ids != null || situationIds == null)
                                 continue;
                             objSituation.situation_ids = new ulong[0];//These two can be left as null
                             counter++;
